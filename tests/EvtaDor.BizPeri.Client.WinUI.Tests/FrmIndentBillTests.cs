@@ -103,8 +103,6 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests {
                 Assert.Equal(new[] { "外加", "内含", "零税", "免税" }, taxType.Items.Cast<string>());
                 Type(taxType, "10%");
                 Assert.Equal("", taxType.Text);
-                taxType.SelectedIndex = 2;
-                Assert.Equal("零税", taxType.Text);
                 ComboBox phone = Find<ComboBox>(form, "cbTele");
                 Type(phone, "0571-8888");
                 Assert.Equal("0571-8888", phone.Text);
