@@ -76,6 +76,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests {
                 Assert.Equal("12.345", discount.Text);
                 Leave(form);
                 Assert.Equal("12.34", discount.Text);
+                Enter(form, discount, new string('9', 27));
+                Leave(form);
+                Assert.Equal(new string('9', 27) + ".00", discount.Text);
             });
         }
 

@@ -48,7 +48,7 @@ namespace Infoking.BizPeri.Windows.Control {
                 decimal scale = (decimal)Math.Pow(10, this.NumberDecimalDigits);
                 number = this.DecimalRound
                     ? Math.Round(number, this.NumberDecimalDigits, MidpointRounding.AwayFromZero)
-                    : Math.Truncate(number * scale) / scale;
+                    : Math.Truncate(number) + Math.Truncate(number % 1 * scale) / scale;
                 this.Text = number.ToString((this.NumberGroupSeparator ? "N" : "F") + this.NumberDecimalDigits, CultureInfo.InvariantCulture);
             }
             base.OnLeave(e);
