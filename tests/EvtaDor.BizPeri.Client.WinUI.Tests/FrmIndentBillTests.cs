@@ -72,7 +72,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests {
         public void DiscountTakesANumberAndKeepsTwoDecimals() {
             Run(form => {
                 TextBox discount = Find<TextBox>(form, "ntbDiscount");
-                Enter(form, discount, "12.3a45");
+                Enter(form, discount, "12.3a\uFF1445");
                 Assert.Equal("12.345", discount.Text);
                 Leave(form);
                 Assert.Equal("12.34", discount.Text);
@@ -92,6 +92,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests {
                     discount.Select(0, 0);
                     Type(discount, "-");
                 }
+                Assert.Equal("-1.7", discount.Text);
+                Type(discount, "3.");
                 Assert.Equal("-1.7", discount.Text);
                 Enter(form, discount, "\b");
                 Leave(form);

@@ -35,9 +35,10 @@ namespace Infoking.BizPeri.Windows.Control {
 
         protected override void OnKeyPress(KeyPressEventArgs e) {
             string rest = this.Text.Remove(this.SelectionStart, this.SelectionLength);
-            bool allowed = char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)
+            bool beforeMinus = this.SelectionStart == 0 && rest.IndexOf('-') == 0;
+            bool allowed = char.IsControl(e.KeyChar) || !beforeMinus && ((e.KeyChar >= '0' && e.KeyChar <= '9')
                 || (e.KeyChar == '.' && rest.IndexOf('.') < 0)
-                || (e.KeyChar == '-' && this.SelectionStart == 0 && rest.IndexOf('-') < 0);
+                || (e.KeyChar == '-' && this.SelectionStart == 0 && rest.IndexOf('-') < 0));
             e.Handled = !allowed;
             base.OnKeyPress(e);
         }
