@@ -15,9 +15,9 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKGradualLabel ikGradualLabel1;
         private IKPanel ikPanel2;
         private IKLabel lbNo;
-        private IKLabel lbShortName;
+        private IKLabel lbDate;
         private IKTextButton tbNo;
-        private IKLabel lbBank;
+        private IKLabel lbLocation;
         private IKTextBox txtCustomerShortName;
         private IKLabel ikLabel1;
         private IKTextButton tbCustomerNo;
@@ -25,10 +25,10 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKPanel ikPanel3;
         private IKTabControl tbDetail;
         private TabPage tpBasicInfo;
-        private IKLabel lbSendAdd;
-        private IKLabel lbCountry;
-        private IKLabel lbPostCode;
-        private TabPage tpInvoice;
+        private IKLabel lbDiscount;
+        private IKLabel lbGetMethod;
+        private IKLabel lbToGet;
+        private TabPage tpProduct;
         private TabPage tabPage1;
         private IKLabel ikLabel4;
         private IKLabel ikLabel5;
@@ -64,7 +64,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKDataGridTextBoxColumn ikDataGridTextBoxColumn10;
         private IKLabel ikLabel3;
         private IKLabel ikLabel20;
-        private IKLabel lbPayLimit;
+        private IKLabel lbSum;
         private IKDataGridTextBoxColumn ikDataGridTextBoxColumn12;
         private IKLabel ikLabel21;
         private IKDateTimeText dtAssessDate;
@@ -179,11 +179,11 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.txtAudi = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
             this.cbGetMethod = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
-            this.lbCountry = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbPostCode = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbGetMethod = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbToGet = new Infoking.Common.Windows.Control.IKLabel();
             this.txtCustomerType = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel17 = new Infoking.Common.Windows.Control.IKLabel();
-            this.tpInvoice = new System.Windows.Forms.TabPage();
+            this.tpProduct = new System.Windows.Forms.TabPage();
             this.dgProduct = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
             this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
             this.ikDataGridTextBoxColumn13 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
@@ -207,7 +207,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ntbMoneySum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel20 = new Infoking.Common.Windows.Control.IKLabel();
             this.ntbSum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-            this.lbPayLimit = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbSum = new Infoking.Common.Windows.Control.IKLabel();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.dgRemark = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
             this.ikDataGridTableStyle3 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
@@ -218,7 +218,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikDataGridTextBoxColumn11 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.ikPanel3 = new Infoking.Common.Windows.Control.IKPanel();
             this.btnDelete = new Infoking.Common.Windows.Control.IKButton();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbDate = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.txtCustomerShortName = new Infoking.Common.Windows.Control.IKTextBox();
             this.dtpDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
@@ -227,8 +227,8 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
             this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtOrderBillNo = new Infoking.Common.Windows.Control.IKTextBox();
-            this.lbBank = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbSendAdd = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbLocation = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbDiscount = new Infoking.Common.Windows.Control.IKLabel();
             this.cbTaxCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
             this.ntbDiscount = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
@@ -253,7 +253,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tbDetail.SuspendLayout();
             this.tpBasicInfo.SuspendLayout();
             this.ikGroupBox2.SuspendLayout();
-            this.tpInvoice.SuspendLayout();
+            this.tpProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).BeginInit();
             this.ikPanel4.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -289,7 +289,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             // tbDetail
             // 
             this.tbDetail.Controls.Add(this.tpBasicInfo);
-            this.tbDetail.Controls.Add(this.tpInvoice);
+            this.tbDetail.Controls.Add(this.tpProduct);
             this.tbDetail.Controls.Add(this.tabPage1);
             this.tbDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbDetail.Location = new System.Drawing.Point(0, 108);
@@ -314,8 +314,8 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tpBasicInfo.Controls.Add(this.txtAudi);
             this.tpBasicInfo.Controls.Add(this.ikLabel7);
             this.tpBasicInfo.Controls.Add(this.cbGetMethod);
-            this.tpBasicInfo.Controls.Add(this.lbCountry);
-            this.tpBasicInfo.Controls.Add(this.lbPostCode);
+            this.tpBasicInfo.Controls.Add(this.lbGetMethod);
+            this.tpBasicInfo.Controls.Add(this.lbToGet);
             this.tpBasicInfo.Controls.Add(this.txtCustomerType);
             this.tpBasicInfo.Controls.Add(this.ikLabel17);
             this.tpBasicInfo.Location = new System.Drawing.Point(4, 24);
@@ -649,25 +649,25 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.cbGetMethod.Size = new System.Drawing.Size(142, 23);
             this.cbGetMethod.TabIndex = 5;
             // 
-            // lbCountry
+            // lbGetMethod
             // 
-            this.lbCountry.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbCountry.Location = new System.Drawing.Point(32, 52);
-            this.lbCountry.Name = "lbCountry";
-            this.lbCountry.Size = new System.Drawing.Size(76, 16);
-            this.lbCountry.TabIndex = 4;
-            this.lbCountry.Text = "结算方式：";
-            this.lbCountry.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbGetMethod.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbGetMethod.Location = new System.Drawing.Point(32, 52);
+            this.lbGetMethod.Name = "lbGetMethod";
+            this.lbGetMethod.Size = new System.Drawing.Size(76, 16);
+            this.lbGetMethod.TabIndex = 4;
+            this.lbGetMethod.Text = "结算方式：";
+            this.lbGetMethod.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbPostCode
+            // lbToGet
             // 
-            this.lbPostCode.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbPostCode.Location = new System.Drawing.Point(252, 16);
-            this.lbPostCode.Name = "lbPostCode";
-            this.lbPostCode.Size = new System.Drawing.Size(76, 16);
-            this.lbPostCode.TabIndex = 2;
-            this.lbPostCode.Text = "应收余额：";
-            this.lbPostCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbToGet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbToGet.Location = new System.Drawing.Point(252, 16);
+            this.lbToGet.Name = "lbToGet";
+            this.lbToGet.Size = new System.Drawing.Size(76, 16);
+            this.lbToGet.TabIndex = 2;
+            this.lbToGet.Text = "应收余额：";
+            this.lbToGet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtCustomerType
             // 
@@ -688,17 +688,17 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikLabel17.Text = "客户类别：";
             this.ikLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // tpInvoice
+            // tpProduct
             // 
-            this.tpInvoice.BackColor = System.Drawing.Color.Lavender;
-            this.tpInvoice.Controls.Add(this.dgProduct);
-            this.tpInvoice.Controls.Add(this.ikPanel4);
-            this.tpInvoice.Location = new System.Drawing.Point(4, 22);
-            this.tpInvoice.Name = "tpInvoice";
-            this.tpInvoice.Size = new System.Drawing.Size(840, 392);
-            this.tpInvoice.TabIndex = 1;
-            this.tpInvoice.Text = "订货产品";
-            this.tpInvoice.Visible = false;
+            this.tpProduct.BackColor = System.Drawing.Color.Lavender;
+            this.tpProduct.Controls.Add(this.dgProduct);
+            this.tpProduct.Controls.Add(this.ikPanel4);
+            this.tpProduct.Location = new System.Drawing.Point(4, 22);
+            this.tpProduct.Name = "tpProduct";
+            this.tpProduct.Size = new System.Drawing.Size(840, 392);
+            this.tpProduct.TabIndex = 1;
+            this.tpProduct.Text = "订货产品";
+            this.tpProduct.Visible = false;
             // 
             // dgProduct
             // 
@@ -857,7 +857,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikPanel4.Controls.Add(this.ntbMoneySum);
             this.ikPanel4.Controls.Add(this.ikLabel20);
             this.ikPanel4.Controls.Add(this.ntbSum);
-            this.ikPanel4.Controls.Add(this.lbPayLimit);
+            this.ikPanel4.Controls.Add(this.lbSum);
             this.ikPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ikPanel4.Location = new System.Drawing.Point(0, 324);
             this.ikPanel4.Name = "ikPanel4";
@@ -954,15 +954,15 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ntbSum.Text = "0.00";
             this.ntbSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbPayLimit
+            // lbSum
             // 
-            this.lbPayLimit.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbPayLimit.Location = new System.Drawing.Point(16, 44);
-            this.lbPayLimit.Name = "lbPayLimit";
-            this.lbPayLimit.Size = new System.Drawing.Size(88, 16);
-            this.lbPayLimit.TabIndex = 2;
-            this.lbPayLimit.Text = "金额总计：";
-            this.lbPayLimit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbSum.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbSum.Location = new System.Drawing.Point(16, 44);
+            this.lbSum.Name = "lbSum";
+            this.lbSum.Size = new System.Drawing.Size(88, 16);
+            this.lbSum.TabIndex = 2;
+            this.lbSum.Text = "金额总计：";
+            this.lbSum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tabPage1
             // 
@@ -1061,7 +1061,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             // 
             this.ikPanel3.Controls.Add(this.ckSpecial);
             this.ikPanel3.Controls.Add(this.btnDelete);
-            this.ikPanel3.Controls.Add(this.lbShortName);
+            this.ikPanel3.Controls.Add(this.lbDate);
             this.ikPanel3.Controls.Add(this.lbNo);
             this.ikPanel3.Controls.Add(this.txtCustomerShortName);
             this.ikPanel3.Controls.Add(this.dtpDate);
@@ -1070,8 +1070,8 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikPanel3.Controls.Add(this.tbNo);
             this.ikPanel3.Controls.Add(this.ikLabel2);
             this.ikPanel3.Controls.Add(this.txtOrderBillNo);
-            this.ikPanel3.Controls.Add(this.lbBank);
-            this.ikPanel3.Controls.Add(this.lbSendAdd);
+            this.ikPanel3.Controls.Add(this.lbLocation);
+            this.ikPanel3.Controls.Add(this.lbDiscount);
             this.ikPanel3.Controls.Add(this.cbTaxCurrency);
             this.ikPanel3.Controls.Add(this.ikLabel5);
             this.ikPanel3.Controls.Add(this.ntbDiscount);
@@ -1094,15 +1094,15 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.btnDelete.TabIndex = 0;
             this.btnDelete.Text = "作废";
             // 
-            // lbShortName
+            // lbDate
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(8, 12);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(80, 16);
-            this.lbShortName.TabIndex = 1;
-            this.lbShortName.Text = "制单日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbDate.Location = new System.Drawing.Point(8, 12);
+            this.lbDate.Name = "lbDate";
+            this.lbDate.Size = new System.Drawing.Size(80, 16);
+            this.lbDate.TabIndex = 1;
+            this.lbDate.Text = "制单日期：";
+            this.lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNo
             // 
@@ -1179,25 +1179,25 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.txtOrderBillNo.Size = new System.Drawing.Size(142, 25);
             this.txtOrderBillNo.TabIndex = 11;
             // 
-            // lbBank
+            // lbLocation
             // 
-            this.lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbBank.Location = new System.Drawing.Point(484, 12);
-            this.lbBank.Name = "lbBank";
-            this.lbBank.Size = new System.Drawing.Size(84, 16);
-            this.lbBank.TabIndex = 5;
-            this.lbBank.Text = "出货仓库：";
-            this.lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbLocation.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbLocation.Location = new System.Drawing.Point(484, 12);
+            this.lbLocation.Name = "lbLocation";
+            this.lbLocation.Size = new System.Drawing.Size(84, 16);
+            this.lbLocation.TabIndex = 5;
+            this.lbLocation.Text = "出货仓库：";
+            this.lbLocation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbSendAdd
+            // lbDiscount
             // 
-            this.lbSendAdd.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbSendAdd.Location = new System.Drawing.Point(488, 76);
-            this.lbSendAdd.Name = "lbSendAdd";
-            this.lbSendAdd.Size = new System.Drawing.Size(80, 16);
-            this.lbSendAdd.TabIndex = 16;
-            this.lbSendAdd.Text = "折　扣：";
-            this.lbSendAdd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbDiscount.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbDiscount.Location = new System.Drawing.Point(488, 76);
+            this.lbDiscount.Name = "lbDiscount";
+            this.lbDiscount.Size = new System.Drawing.Size(80, 16);
+            this.lbDiscount.TabIndex = 16;
+            this.lbDiscount.Text = "折　扣：";
+            this.lbDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbTaxCurrency
             // 
@@ -1433,7 +1433,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tpBasicInfo.PerformLayout();
             this.ikGroupBox2.ResumeLayout(false);
             this.ikGroupBox2.PerformLayout();
-            this.tpInvoice.ResumeLayout(false);
+            this.tpProduct.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).EndInit();
             this.ikPanel4.ResumeLayout(false);
             this.ikPanel4.PerformLayout();
