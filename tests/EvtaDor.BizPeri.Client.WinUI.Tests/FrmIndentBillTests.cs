@@ -104,7 +104,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests {
         [Fact]
         public void TaxTypeIsPickedFromItsListWhileThePhoneTakesTypedText() {
             Run(form => {
-                ComboBox taxType = Find<ComboBox>(form, "cbTaxCurrency");
+                ComboBox taxType = Find<ComboBox>(form, "cbTaxType");
                 Assert.Equal(new[] { "外加", "内含", "零税", "免税" }, taxType.Items.Cast<string>());
                 Type(taxType, "10%");
                 Assert.Equal("", taxType.Text);

@@ -69,7 +69,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKLabel ikLabel21;
         private IKDateTimeText dtAssessDate;
         private IKComboBoxEx cbCurrency;
-        private IKComboBoxEx cbTaxCurrency;
+        private IKComboBoxEx cbTaxType;
         private IKComboBoxEx cbGetMethod;
         private IKTextBox txtOrderBillNo;
         private IKComboBoxEx cbInvoiceTitle;
@@ -229,7 +229,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.txtOrderBillNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.lbLocation = new Infoking.Common.Windows.Control.IKLabel();
             this.lbDiscount = new Infoking.Common.Windows.Control.IKLabel();
-            this.cbTaxCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
+            this.cbTaxType = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
             this.ntbDiscount = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.cbCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
@@ -1072,7 +1072,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikPanel3.Controls.Add(this.txtOrderBillNo);
             this.ikPanel3.Controls.Add(this.lbLocation);
             this.ikPanel3.Controls.Add(this.lbDiscount);
-            this.ikPanel3.Controls.Add(this.cbTaxCurrency);
+            this.ikPanel3.Controls.Add(this.cbTaxType);
             this.ikPanel3.Controls.Add(this.ikLabel5);
             this.ikPanel3.Controls.Add(this.ntbDiscount);
             this.ikPanel3.Controls.Add(this.cbCurrency);
@@ -1199,20 +1199,20 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.lbDiscount.Text = "折　扣：";
             this.lbDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // cbTaxCurrency
+            // cbTaxType
             // 
-            this.cbTaxCurrency.AllDisplayNoOnly = true;
-            this.cbTaxCurrency.DrawBottomLine = true;
-            this.cbTaxCurrency.DrawMiddleLine = true;
-            this.cbTaxCurrency.Items.AddRange(new object[] {
+            this.cbTaxType.AllDisplayNoOnly = true;
+            this.cbTaxType.DrawBottomLine = true;
+            this.cbTaxType.DrawMiddleLine = true;
+            this.cbTaxType.Items.AddRange(new object[] {
             "外加",
             "内含",
             "零税",
             "免税"});
-            this.cbTaxCurrency.Location = new System.Drawing.Point(88, 72);
-            this.cbTaxCurrency.Name = "cbTaxCurrency";
-            this.cbTaxCurrency.Size = new System.Drawing.Size(140, 23);
-            this.cbTaxCurrency.TabIndex = 13;
+            this.cbTaxType.Location = new System.Drawing.Point(88, 72);
+            this.cbTaxType.Name = "cbTaxType";
+            this.cbTaxType.Size = new System.Drawing.Size(140, 23);
+            this.cbTaxType.TabIndex = 13;
             // 
             // ikLabel5
             // 
