@@ -37,7 +37,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKTextBox txtMaker;
         private IKLabel ikLabel8;
         private IKLabel ikLabel9;
-        private IKTextBox txtAudi;
+        private IKTextBox txtAuditor;
         private IKLabel ikLabel10;
         private IKGroupBox ikGroupBox2;
         private IKLabel ikLabel14;
@@ -67,7 +67,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKLabel lbSum;
         private IKDataGridTextBoxColumn ikDataGridTextBoxColumn12;
         private IKLabel ikLabel21;
-        private IKDateTimeText dtAssessDate;
+        private IKDateTimeText dtAuditDate;
         private IKComboBoxEx cbCurrency;
         private IKComboBoxEx cbTaxType;
         private IKComboBoxEx cbGetMethod;
@@ -173,10 +173,10 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikLabel10 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtLastModUser = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtMaker = new Infoking.Common.Windows.Control.IKTextBox();
-            this.dtAssessDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
+            this.dtAuditDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
             this.ikLabel8 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel9 = new Infoking.Common.Windows.Control.IKLabel();
-            this.txtAudi = new Infoking.Common.Windows.Control.IKTextBox();
+            this.txtAuditor = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
             this.cbGetMethod = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.lbGetMethod = new Infoking.Common.Windows.Control.IKLabel();
@@ -308,10 +308,10 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tpBasicInfo.Controls.Add(this.ikLabel10);
             this.tpBasicInfo.Controls.Add(this.txtLastModUser);
             this.tpBasicInfo.Controls.Add(this.txtMaker);
-            this.tpBasicInfo.Controls.Add(this.dtAssessDate);
+            this.tpBasicInfo.Controls.Add(this.dtAuditDate);
             this.tpBasicInfo.Controls.Add(this.ikLabel8);
             this.tpBasicInfo.Controls.Add(this.ikLabel9);
-            this.tpBasicInfo.Controls.Add(this.txtAudi);
+            this.tpBasicInfo.Controls.Add(this.txtAuditor);
             this.tpBasicInfo.Controls.Add(this.ikLabel7);
             this.tpBasicInfo.Controls.Add(this.cbGetMethod);
             this.tpBasicInfo.Controls.Add(this.lbGetMethod);
@@ -589,15 +589,15 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.txtMaker.TabIndex = 9;
             this.txtMaker.TabStop = false;
             // 
-            // dtAssessDate
+            // dtAuditDate
             // 
-            this.dtAssessDate.CustomFormat = "";
-            this.dtAssessDate.Location = new System.Drawing.Point(256, 84);
-            this.dtAssessDate.Name = "dtAssessDate";
-            this.dtAssessDate.ReadOnly = true;
-            this.dtAssessDate.Size = new System.Drawing.Size(212, 25);
-            this.dtAssessDate.TabIndex = 14;
-            this.dtAssessDate.TabStop = false;
+            this.dtAuditDate.CustomFormat = "";
+            this.dtAuditDate.Location = new System.Drawing.Point(256, 84);
+            this.dtAuditDate.Name = "dtAuditDate";
+            this.dtAuditDate.ReadOnly = true;
+            this.dtAuditDate.Size = new System.Drawing.Size(212, 25);
+            this.dtAuditDate.TabIndex = 14;
+            this.dtAuditDate.TabStop = false;
             // 
             // ikLabel8
             // 
@@ -619,14 +619,14 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikLabel9.Text = "审核人：";
             this.ikLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAudi
+            // txtAuditor
             // 
-            this.txtAudi.Location = new System.Drawing.Point(108, 84);
-            this.txtAudi.Name = "txtAudi";
-            this.txtAudi.ReadOnly = true;
-            this.txtAudi.Size = new System.Drawing.Size(142, 25);
-            this.txtAudi.TabIndex = 13;
-            this.txtAudi.TabStop = false;
+            this.txtAuditor.Location = new System.Drawing.Point(108, 84);
+            this.txtAuditor.Name = "txtAuditor";
+            this.txtAuditor.ReadOnly = true;
+            this.txtAuditor.Size = new System.Drawing.Size(142, 25);
+            this.txtAuditor.TabIndex = 13;
+            this.txtAuditor.TabStop = false;
             // 
             // ikLabel7
             // 
