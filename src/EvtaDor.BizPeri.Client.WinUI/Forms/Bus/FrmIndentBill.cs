@@ -41,7 +41,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         private IKLabel ikLabel10;
         private IKGroupBox ikGroupBox2;
         private IKLabel ikLabel14;
-        private IKTextBox txtAdress;
+        private IKTextBox txtAddress;
         private IKLabel ikLabel12;
         private IKLabel ikLabel13;
         private IKLabel ikLabel11;
@@ -157,7 +157,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.cbInvoiceTitle = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ikLabel19 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel14 = new Infoking.Common.Windows.Control.IKLabel();
-            this.txtAdress = new Infoking.Common.Windows.Control.IKTextBox();
+            this.txtAddress = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel12 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtSendAddr = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel13 = new Infoking.Common.Windows.Control.IKLabel();
@@ -356,7 +356,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikGroupBox2.Controls.Add(this.cbInvoiceTitle);
             this.ikGroupBox2.Controls.Add(this.ikLabel19);
             this.ikGroupBox2.Controls.Add(this.ikLabel14);
-            this.ikGroupBox2.Controls.Add(this.txtAdress);
+            this.ikGroupBox2.Controls.Add(this.txtAddress);
             this.ikGroupBox2.Controls.Add(this.ikLabel12);
             this.ikGroupBox2.Controls.Add(this.txtSendAddr);
             this.ikGroupBox2.Controls.Add(this.ikLabel13);
@@ -429,12 +429,12 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikLabel14.Text = "发票地址：";
             this.ikLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAdress
+            // txtAddress
             // 
-            this.txtAdress.Location = new System.Drawing.Point(100, 160);
-            this.txtAdress.Name = "txtAdress";
-            this.txtAdress.Size = new System.Drawing.Size(416, 25);
-            this.txtAdress.TabIndex = 15;
+            this.txtAddress.Location = new System.Drawing.Point(100, 160);
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(416, 25);
+            this.txtAddress.TabIndex = 15;
             // 
             // ikLabel12
             // 
