@@ -712,7 +712,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.dgProduct.HeaderForeColor = System.Drawing.SystemColors.ControlText;
             this.dgProduct.Location = new System.Drawing.Point(0, 0);
             this.dgProduct.Name = "dgProduct";
-            dgProduct.NoMember = null;
+            this.dgProduct.NoMember = null;
             this.dgProduct.RowBeginIndex = 1;
             this.dgProduct.RowHeaderCheck = true;
             this.dgProduct.ShowRowIndex = false;
@@ -988,7 +988,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.dgRemark.HeaderForeColor = System.Drawing.SystemColors.ControlText;
             this.dgRemark.Location = new System.Drawing.Point(0, 0);
             this.dgRemark.Name = "dgRemark";
-            dgRemark.NoMember = null;
+            this.dgRemark.NoMember = null;
             this.dgRemark.RowBeginIndex = 1;
             this.dgRemark.RowHeaderCheck = true;
             this.dgRemark.ShowRowIndex = true;
@@ -1034,7 +1034,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.dgReportComment.HeaderForeColor = System.Drawing.SystemColors.ControlText;
             this.dgReportComment.Location = new System.Drawing.Point(0, 128);
             this.dgReportComment.Name = "dgReportComment";
-            dgReportComment.NoMember = null;
+            this.dgReportComment.NoMember = null;
             this.dgReportComment.RowBeginIndex = 1;
             this.dgReportComment.RowHeaderCheck = true;
             this.dgReportComment.ShowRowIndex = true;
